@@ -1,0 +1,9 @@
+namespace Brimerel.MIP.Reader.Domain
+{
+    public class Instrument { }
+
+    public class Session
+    {
+        public Instrument Instrument { get; set; }
+    }
+}
